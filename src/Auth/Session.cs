@@ -4,8 +4,7 @@ using DrabeniaORM.Attributes;
 namespace SyriTec.Models.Auth
 {
 	/// <summary>
-	/// LogoutDate is nullable in the column but a plain DateTime in code, so an open session cannot
-	/// hold a null logout date.
+	/// LogoutDate stays null until the session is logged out.
 	/// </summary>
 	public class Session :  Model<Session>
 	{
@@ -152,7 +151,7 @@ namespace SyriTec.Models.Auth
 		/// LogoutDate : logout date
 		/// </summary>
 		[Column(isnullable: true )]
-		public DateTime LogoutDate { get; set; }
+		public DateTime? LogoutDate { get; set; }
 
 		/// <summary>
 		/// IsDelete : if this is delete

@@ -15,7 +15,8 @@ namespace DrabeniaORM.Postgresql
 			{ typeof(int), "integer" },
 			{ typeof(bool), "boolean" },
 			{ typeof(bool?), "boolean" },
-			{ typeof(DateTime), "timestamp" }
+			{ typeof(DateTime), "timestamp" },
+			{ typeof(DateTime?), "timestamp" }
 		};
 
 		/// <summary>
